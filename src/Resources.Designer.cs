@@ -2,8 +2,8 @@ namespace Cymenex.Beam.Localization.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "18.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public class Resources {
-        private static global::System.Resources.ResourceManager resourceMan = null;
-        private static global::System.Globalization.CultureInfo resourceCulture = null;
+        private static global::System.Resources.ResourceManager resourceMan;
+        private static global::System.Globalization.CultureInfo resourceCulture;
         internal Resources() {
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
